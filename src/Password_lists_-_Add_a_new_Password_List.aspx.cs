@@ -10,11 +10,76 @@ using Telerik.Web.UI;
 
 public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
+    protected virtual RadPageView CustomizeFieldsPage { get; set; }
+    protected virtual Image HintImage { get; set; }
+    protected virtual Image Image18 { get; set; }
+
+    protected virtual CheckBox TitleCheckBox { get; set; }
+    protected virtual CheckBox TitleRequiredCheckBox { get; set; }
+    protected virtual CheckBox TitleHideColumnCheckBox { get; set; }
+    protected virtual CheckBox UserNameCheckBox { get; set; }
+    protected virtual CheckBox UserNameRequiredCheckBox { get; set; }
+    protected virtual CheckBox UserNameHideColumnCheckBox { get; set; }
+    protected virtual CheckBox DescriptionCheckBox { get; set; }
+    protected virtual CheckBox DescriptionRequiredCheckBox { get; set; }
+    protected virtual CheckBox DescriptionHideColumnCheckBox { get; set; }
+    protected virtual CheckBox AccountTypeCheckBox { get; set; }
+    protected virtual CheckBox AccountTypeRequiredCheckBox { get; set; }
+    protected virtual CheckBox AccountTypeHideColumnCheckBox { get; set; }
+    protected virtual CheckBox URLCheckBox { get; set; }
+    protected virtual CheckBox URLRequiredCheckBox { get; set; }
+    protected virtual CheckBox URLHideColumnCheckBox { get; set; }
+    protected virtual CheckBox PasswordCheckBox { get; set; }
+    protected virtual CheckBox PasswordRequiredCheckBox { get; set; }
+    protected virtual CheckBox PasswordHideColumnCheckBox { get; set; }
+    protected virtual CheckBox PasswordStrengthCheckBox { get; set; }
+    protected virtual CheckBox PasswordStrengthRequiredCheckBox { get; set; }
+    protected virtual CheckBox PasswordStrengthHideColumnCheckBox { get; set; }
+    protected virtual CheckBox ExpiryDateCheckBox { get; set; }
+    protected virtual CheckBox ExpiryDateRequiredCheckBox { get; set; }
+    protected virtual CheckBox ExpiryDateHideColumnCheckBox { get; set; }
+    protected virtual CheckBox NotesCheckBox { get; set; }
+    protected virtual CheckBox NotesRequiredCheckBox { get; set; }
+    protected virtual CheckBox NotesHideColumnCheckBox { get; set; }
+
+    protected virtual CheckBox GenericField1CheckBox { get; set; }
+    protected virtual Label GenericField1Label { get; set; }
+    protected virtual TextBox GenericField1Textbox { get; set; }
+    protected virtual CheckBox GenericField1RequiredCheckBox { get; set; }
+    protected virtual CheckBox GenericField1EncryptCheckBox { get; set; }
+    protected virtual CheckBox GenericField1HideColumnCheckBox { get; set; }
+    protected virtual RadComboBox GenField1FieldType { get; set; }
+    protected virtual RadComboBox GenField1PasswordStrengthPolicy { get; set; }
+    protected virtual RadComboBox GenField1PasswordGenerator { get; set; }
+    protected virtual HtmlGenericControl PasswordField1Settings { get; set; }
+    protected virtual TextBox SelectField1Values { get; set; }
+    protected virtual HtmlGenericControl SelectField1Settings { get; set; }
+    protected virtual TextBox RadioField1Values { get; set; }
+    protected virtual HtmlGenericControl RadioField1Settings { get; set; }
+
+    protected virtual CheckBox GenericField2CheckBox { get; set; }
+    protected virtual Label GenericField2Label { get; set; }
+    protected virtual TextBox GenericField2Textbox { get; set; }
+    protected virtual CheckBox GenericField2RequiredCheckBox { get; set; }
+    protected virtual CheckBox GenericField2EncryptCheckBox { get; set; }
+    protected virtual CheckBox GenericField2HideColumnCheckBox { get; set; }
+    protected virtual RadComboBox GenField2FieldType { get; set; }
+    protected virtual RadComboBox GenField2PasswordStrengthPolicy { get; set; }
+    protected virtual RadComboBox GenField2PasswordGenerator { get; set; }
+    protected virtual HtmlGenericControl PasswordField2Settings { get; set; }
+    protected virtual TextBox SelectField2Values { get; set; }
+    protected virtual HtmlGenericControl SelectField2Settings { get; set; }
+    protected virtual TextBox RadioField2Values { get; set; }
+    protected virtual HtmlGenericControl RadioField2Settings { get; set; }
+
     /// <summary>
     /// Each numbered custom field has the same set of controls, and only the number in the name
     /// changes. Keep new or renamed members in step across every group so each field's settings
     /// still line up by number.
     /// </summary>
+    protected virtual CheckBox GenericField3CheckBox { get; set; }
+    protected virtual Label GenericField3Label { get; set; }
+    protected virtual TextBox GenericField3Textbox { get; set; }
     protected virtual CheckBox GenericField3RequiredCheckBox { get; set; }
     protected virtual CheckBox GenericField3EncryptCheckBox { get; set; }
     protected virtual CheckBox GenericField3HideColumnCheckBox { get; set; }
@@ -124,4 +189,35 @@ public partial class passwords_Shared_addpasswordlist : System.Web.UI.Page, Syst
     protected virtual TextBox SelectField8Values { get; set; }
     protected virtual HtmlGenericControl SelectField8Settings { get; set; }
     protected virtual TextBox RadioField8Values { get; set; }
+    protected virtual HtmlGenericControl RadioField8Settings { get; set; }
+
+    protected virtual CheckBox GenericField9CheckBox { get; set; }
+    protected virtual Label GenericField9Label { get; set; }
+    protected virtual TextBox GenericField9Textbox { get; set; }
+    protected virtual CheckBox GenericField9RequiredCheckBox { get; set; }
+    protected virtual CheckBox GenericField9EncryptCheckBox { get; set; }
+    protected virtual CheckBox GenericField9HideColumnCheckBox { get; set; }
+    protected virtual RadComboBox GenField9FieldType { get; set; }
+    protected virtual RadComboBox GenField9PasswordStrengthPolicy { get; set; }
+    protected virtual RadComboBox GenField9PasswordGenerator { get; set; }
+    protected virtual HtmlGenericControl PasswordField9Settings { get; set; }
+    protected virtual TextBox SelectField9Values { get; set; }
+    protected virtual HtmlGenericControl SelectField9Settings { get; set; }
+    protected virtual TextBox RadioField9Values { get; set; }
+    protected virtual HtmlGenericControl RadioField9Settings { get; set; }
+
+    protected virtual CheckBox GenericField10CheckBox { get; set; }
+    protected virtual Label GenericField10Label { get; set; }
+    protected virtual TextBox GenericField10Textbox { get; set; }
+    protected virtual CheckBox GenericField10RequiredCheckBox { get; set; }
+    protected virtual CheckBox GenericField10EncryptCheckBox { get; set; }
+    protected virtual CheckBox GenericField10HideColumnCheckBox { get; set; }
+    protected virtual RadComboBox GenField10FieldType { get; set; }
+    protected virtual RadComboBox GenField10PasswordStrengthPolicy { get; set; }
+    protected virtual RadComboBox GenField10PasswordGenerator { get; set; }
+    protected virtual HtmlGenericControl PasswordField10Settings { get; set; }
+    protected virtual TextBox SelectField10Values { get; set; }
+    protected virtual HtmlGenericControl SelectField10Settings { get; set; }
+    protected virtual TextBox RadioField10Values { get; set; }
+    protected virtual HtmlGenericControl RadioField10Settings { get; set; }
 }
