@@ -4,6 +4,9 @@ using System.Security.Permissions;
 using System.Web;
 using System.Web.Compilation;
 using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using Telerik.Web.UI;
 
 namespace ASP
 {
@@ -840,6 +843,364 @@ namespace ASP
 			// arguments are passed through as given and must not be edited by hand.
 			this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 102893, 66933, false });
 			// The caller receives the fully populated view, with every child already added.
+			return __ctrl;
+		}
+
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control386() { return new LiteralControl("\r\n<table class=\"customize-fields\">\r\n<tr><td colspan=\"4\">"); }
+		[DebuggerNonUserCode()] private Image __BuildControlHintImage() { var __ctrl = this.__SkinAndID(this.HintImage = new Image(), "HintImage"); __ctrl.ImageUrl = "~/images/hint.png"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control387() { return new LiteralControl("</td></tr>\r\n<tr><th>Field</th><th>Show</th><th>Required</th><th>Hide column</th></tr>\r\n<tr><td>Title</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlTitleCheckBox() { return this.__SkinAndID(this.TitleCheckBox = new CheckBox(), "TitleCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control388() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlTitleRequiredCheckBox() { return this.__SkinAndID(this.TitleRequiredCheckBox = new CheckBox(), "TitleRequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control389() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlTitleHideColumnCheckBox() { return this.__SkinAndID(this.TitleHideColumnCheckBox = new CheckBox(), "TitleHideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control390() { return new LiteralControl("</td></tr>\r\n<tr><td>User Name</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlUserNameCheckBox() { return this.__SkinAndID(this.UserNameCheckBox = new CheckBox(), "UserNameCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control391() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlUserNameRequiredCheckBox() { return this.__SkinAndID(this.UserNameRequiredCheckBox = new CheckBox(), "UserNameRequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control392() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlUserNameHideColumnCheckBox() { return this.__SkinAndID(this.UserNameHideColumnCheckBox = new CheckBox(), "UserNameHideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control393() { return new LiteralControl("</td></tr>\r\n<tr><td>Description</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlDescriptionCheckBox() { return this.__SkinAndID(this.DescriptionCheckBox = new CheckBox(), "DescriptionCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control394() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlDescriptionRequiredCheckBox() { return this.__SkinAndID(this.DescriptionRequiredCheckBox = new CheckBox(), "DescriptionRequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control395() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlDescriptionHideColumnCheckBox() { return this.__SkinAndID(this.DescriptionHideColumnCheckBox = new CheckBox(), "DescriptionHideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control396() { return new LiteralControl("</td></tr>\r\n<tr><td>Account Type</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlAccountTypeCheckBox() { return this.__SkinAndID(this.AccountTypeCheckBox = new CheckBox(), "AccountTypeCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control397() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlAccountTypeRequiredCheckBox() { return this.__SkinAndID(this.AccountTypeRequiredCheckBox = new CheckBox(), "AccountTypeRequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control398() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlAccountTypeHideColumnCheckBox() { return this.__SkinAndID(this.AccountTypeHideColumnCheckBox = new CheckBox(), "AccountTypeHideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control399() { return new LiteralControl("</td></tr>\r\n<tr><td>URL</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlURLCheckBox() { return this.__SkinAndID(this.URLCheckBox = new CheckBox(), "URLCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control400() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlURLRequiredCheckBox() { return this.__SkinAndID(this.URLRequiredCheckBox = new CheckBox(), "URLRequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control401() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlURLHideColumnCheckBox() { return this.__SkinAndID(this.URLHideColumnCheckBox = new CheckBox(), "URLHideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control402() { return new LiteralControl("</td></tr>\r\n<tr><td>Password</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlPasswordCheckBox() { return this.__SkinAndID(this.PasswordCheckBox = new CheckBox(), "PasswordCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control403() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlPasswordRequiredCheckBox() { return this.__SkinAndID(this.PasswordRequiredCheckBox = new CheckBox(), "PasswordRequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control404() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlPasswordHideColumnCheckBox() { return this.__SkinAndID(this.PasswordHideColumnCheckBox = new CheckBox(), "PasswordHideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control405() { return new LiteralControl("</td></tr>\r\n<tr><td>Password Strength</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlPasswordStrengthCheckBox() { return this.__SkinAndID(this.PasswordStrengthCheckBox = new CheckBox(), "PasswordStrengthCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control406() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlPasswordStrengthRequiredCheckBox() { return this.__SkinAndID(this.PasswordStrengthRequiredCheckBox = new CheckBox(), "PasswordStrengthRequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control407() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlPasswordStrengthHideColumnCheckBox() { return this.__SkinAndID(this.PasswordStrengthHideColumnCheckBox = new CheckBox(), "PasswordStrengthHideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control408() { return new LiteralControl("</td></tr>\r\n<tr><td>Expiry Date</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlExpiryDateCheckBox() { return this.__SkinAndID(this.ExpiryDateCheckBox = new CheckBox(), "ExpiryDateCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control409() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlExpiryDateRequiredCheckBox() { return this.__SkinAndID(this.ExpiryDateRequiredCheckBox = new CheckBox(), "ExpiryDateRequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control410() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlExpiryDateHideColumnCheckBox() { return this.__SkinAndID(this.ExpiryDateHideColumnCheckBox = new CheckBox(), "ExpiryDateHideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control411() { return new LiteralControl("</td></tr>\r\n<tr><td>Notes</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlNotesCheckBox() { return this.__SkinAndID(this.NotesCheckBox = new CheckBox(), "NotesCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control412() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlNotesRequiredCheckBox() { return this.__SkinAndID(this.NotesRequiredCheckBox = new CheckBox(), "NotesRequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control413() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlNotesHideColumnCheckBox() { return this.__SkinAndID(this.NotesHideColumnCheckBox = new CheckBox(), "NotesHideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control414() { return new LiteralControl("</td></tr>\r\n</table>\r\n"); }
+		[DebuggerNonUserCode()] private Image __BuildControlImage18() { var __ctrl = this.__SkinAndID(this.Image18 = new Image(), "Image18"); __ctrl.ImageUrl = "~/images/divider.png"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control415() { return new LiteralControl("\r\n<table class=\"custom-fields\">\r\n<tr><th>Show</th><th>Label</th><th>Name</th><th>Required</th><th>Encrypt</th><th>Hide column</th><th>Field type</th><th>Settings</th></tr>\r\n<tr><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField1CheckBox() { return this.__SkinAndID(this.GenericField1CheckBox = new CheckBox(), "GenericField1CheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control416() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private Label __BuildControlGenericField1Label() { var __ctrl = this.__SkinAndID(this.GenericField1Label = new Label(), "GenericField1Label"); __ctrl.Text = "Custom Field 1"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control417() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private TextBox __BuildControlGenericField1Textbox() { return this.__SkinAndID(this.GenericField1Textbox = new TextBox(), "GenericField1Textbox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control418() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField1RequiredCheckBox() { return this.__SkinAndID(this.GenericField1RequiredCheckBox = new CheckBox(), "GenericField1RequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control419() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField1EncryptCheckBox() { return this.__SkinAndID(this.GenericField1EncryptCheckBox = new CheckBox(), "GenericField1EncryptCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control420() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField1HideColumnCheckBox() { return this.__SkinAndID(this.GenericField1HideColumnCheckBox = new CheckBox(), "GenericField1HideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control421() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField1FieldType() { var __ctrl = this.__SkinAndID(this.GenField1FieldType = new RadComboBox(), "GenField1FieldType"); __ctrl.Items.Add("Text"); __ctrl.Items.Add("Password"); __ctrl.Items.Add("Dropdown"); __ctrl.Items.Add("Radio"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control430() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlPasswordField1Settings() { var __ctrl = this.__SkinAndID(this.PasswordField1Settings = new HtmlGenericControl("div"), "PasswordField1Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Strength policy ")); __parser.AddParsedSubObject(this.__BuildControlGenField1PasswordStrengthPolicy()); __parser.AddParsedSubObject(new LiteralControl(" Generator ")); __parser.AddParsedSubObject(this.__BuildControlGenField1PasswordGenerator()); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField1PasswordStrengthPolicy() { var __ctrl = this.__SkinAndID(this.GenField1PasswordStrengthPolicy = new RadComboBox(), "GenField1PasswordStrengthPolicy"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField1PasswordGenerator() { var __ctrl = this.__SkinAndID(this.GenField1PasswordGenerator = new RadComboBox(), "GenField1PasswordGenerator"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control440() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlSelectField1Settings() { var __ctrl = this.__SkinAndID(this.SelectField1Settings = new HtmlGenericControl("div"), "SelectField1Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Dropdown options ")); __parser.AddParsedSubObject(this.__BuildControlSelectField1Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlSelectField1Values() { return this.__SkinAndID(this.SelectField1Values = new TextBox(), "SelectField1Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control443() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlRadioField1Settings() { var __ctrl = this.__SkinAndID(this.RadioField1Settings = new HtmlGenericControl("div"), "RadioField1Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Radio options ")); __parser.AddParsedSubObject(this.__BuildControlRadioField1Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlRadioField1Values() { return this.__SkinAndID(this.RadioField1Values = new TextBox(), "RadioField1Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control446() { return new LiteralControl("</td></tr>\r\n<tr><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField2CheckBox() { return this.__SkinAndID(this.GenericField2CheckBox = new CheckBox(), "GenericField2CheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control447() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private Label __BuildControlGenericField2Label() { var __ctrl = this.__SkinAndID(this.GenericField2Label = new Label(), "GenericField2Label"); __ctrl.Text = "Custom Field 2"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control448() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private TextBox __BuildControlGenericField2Textbox() { return this.__SkinAndID(this.GenericField2Textbox = new TextBox(), "GenericField2Textbox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control449() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField2RequiredCheckBox() { return this.__SkinAndID(this.GenericField2RequiredCheckBox = new CheckBox(), "GenericField2RequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control450() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField2EncryptCheckBox() { return this.__SkinAndID(this.GenericField2EncryptCheckBox = new CheckBox(), "GenericField2EncryptCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control451() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField2HideColumnCheckBox() { return this.__SkinAndID(this.GenericField2HideColumnCheckBox = new CheckBox(), "GenericField2HideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control452() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField2FieldType() { var __ctrl = this.__SkinAndID(this.GenField2FieldType = new RadComboBox(), "GenField2FieldType"); __ctrl.Items.Add("Text"); __ctrl.Items.Add("Password"); __ctrl.Items.Add("Dropdown"); __ctrl.Items.Add("Radio"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control461() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlPasswordField2Settings() { var __ctrl = this.__SkinAndID(this.PasswordField2Settings = new HtmlGenericControl("div"), "PasswordField2Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Strength policy ")); __parser.AddParsedSubObject(this.__BuildControlGenField2PasswordStrengthPolicy()); __parser.AddParsedSubObject(new LiteralControl(" Generator ")); __parser.AddParsedSubObject(this.__BuildControlGenField2PasswordGenerator()); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField2PasswordStrengthPolicy() { var __ctrl = this.__SkinAndID(this.GenField2PasswordStrengthPolicy = new RadComboBox(), "GenField2PasswordStrengthPolicy"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField2PasswordGenerator() { var __ctrl = this.__SkinAndID(this.GenField2PasswordGenerator = new RadComboBox(), "GenField2PasswordGenerator"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control471() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlSelectField2Settings() { var __ctrl = this.__SkinAndID(this.SelectField2Settings = new HtmlGenericControl("div"), "SelectField2Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Dropdown options ")); __parser.AddParsedSubObject(this.__BuildControlSelectField2Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlSelectField2Values() { return this.__SkinAndID(this.SelectField2Values = new TextBox(), "SelectField2Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control474() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlRadioField2Settings() { var __ctrl = this.__SkinAndID(this.RadioField2Settings = new HtmlGenericControl("div"), "RadioField2Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Radio options ")); __parser.AddParsedSubObject(this.__BuildControlRadioField2Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlRadioField2Values() { return this.__SkinAndID(this.RadioField2Values = new TextBox(), "RadioField2Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control477() { return new LiteralControl("</td></tr>\r\n<tr><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField3CheckBox() { return this.__SkinAndID(this.GenericField3CheckBox = new CheckBox(), "GenericField3CheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control478() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private Label __BuildControlGenericField3Label() { var __ctrl = this.__SkinAndID(this.GenericField3Label = new Label(), "GenericField3Label"); __ctrl.Text = "Custom Field 3"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control479() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private TextBox __BuildControlGenericField3Textbox() { return this.__SkinAndID(this.GenericField3Textbox = new TextBox(), "GenericField3Textbox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control480() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField3RequiredCheckBox() { return this.__SkinAndID(this.GenericField3RequiredCheckBox = new CheckBox(), "GenericField3RequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control481() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField3EncryptCheckBox() { return this.__SkinAndID(this.GenericField3EncryptCheckBox = new CheckBox(), "GenericField3EncryptCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control482() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField3HideColumnCheckBox() { return this.__SkinAndID(this.GenericField3HideColumnCheckBox = new CheckBox(), "GenericField3HideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control483() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField3FieldType() { var __ctrl = this.__SkinAndID(this.GenField3FieldType = new RadComboBox(), "GenField3FieldType"); __ctrl.Items.Add("Text"); __ctrl.Items.Add("Password"); __ctrl.Items.Add("Dropdown"); __ctrl.Items.Add("Radio"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control492() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlPasswordField3Settings() { var __ctrl = this.__SkinAndID(this.PasswordField3Settings = new HtmlGenericControl("div"), "PasswordField3Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Strength policy ")); __parser.AddParsedSubObject(this.__BuildControlGenField3PasswordStrengthPolicy()); __parser.AddParsedSubObject(new LiteralControl(" Generator ")); __parser.AddParsedSubObject(this.__BuildControlGenField3PasswordGenerator()); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField3PasswordStrengthPolicy() { var __ctrl = this.__SkinAndID(this.GenField3PasswordStrengthPolicy = new RadComboBox(), "GenField3PasswordStrengthPolicy"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField3PasswordGenerator() { var __ctrl = this.__SkinAndID(this.GenField3PasswordGenerator = new RadComboBox(), "GenField3PasswordGenerator"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control502() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlSelectField3Settings() { var __ctrl = this.__SkinAndID(this.SelectField3Settings = new HtmlGenericControl("div"), "SelectField3Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Dropdown options ")); __parser.AddParsedSubObject(this.__BuildControlSelectField3Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlSelectField3Values() { return this.__SkinAndID(this.SelectField3Values = new TextBox(), "SelectField3Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control505() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlRadioField3Settings() { var __ctrl = this.__SkinAndID(this.RadioField3Settings = new HtmlGenericControl("div"), "RadioField3Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Radio options ")); __parser.AddParsedSubObject(this.__BuildControlRadioField3Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlRadioField3Values() { return this.__SkinAndID(this.RadioField3Values = new TextBox(), "RadioField3Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control508() { return new LiteralControl("</td></tr>\r\n<tr><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField4CheckBox() { return this.__SkinAndID(this.GenericField4CheckBox = new CheckBox(), "GenericField4CheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control509() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private Label __BuildControlGenericField4Label() { var __ctrl = this.__SkinAndID(this.GenericField4Label = new Label(), "GenericField4Label"); __ctrl.Text = "Custom Field 4"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control510() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private TextBox __BuildControlGenericField4Textbox() { return this.__SkinAndID(this.GenericField4Textbox = new TextBox(), "GenericField4Textbox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control511() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField4RequiredCheckBox() { return this.__SkinAndID(this.GenericField4RequiredCheckBox = new CheckBox(), "GenericField4RequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control512() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField4EncryptCheckBox() { return this.__SkinAndID(this.GenericField4EncryptCheckBox = new CheckBox(), "GenericField4EncryptCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control513() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField4HideColumnCheckBox() { return this.__SkinAndID(this.GenericField4HideColumnCheckBox = new CheckBox(), "GenericField4HideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control514() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField4FieldType() { var __ctrl = this.__SkinAndID(this.GenField4FieldType = new RadComboBox(), "GenField4FieldType"); __ctrl.Items.Add("Text"); __ctrl.Items.Add("Password"); __ctrl.Items.Add("Dropdown"); __ctrl.Items.Add("Radio"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control523() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlPasswordField4Settings() { var __ctrl = this.__SkinAndID(this.PasswordField4Settings = new HtmlGenericControl("div"), "PasswordField4Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Strength policy ")); __parser.AddParsedSubObject(this.__BuildControlGenField4PasswordStrengthPolicy()); __parser.AddParsedSubObject(new LiteralControl(" Generator ")); __parser.AddParsedSubObject(this.__BuildControlGenField4PasswordGenerator()); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField4PasswordStrengthPolicy() { var __ctrl = this.__SkinAndID(this.GenField4PasswordStrengthPolicy = new RadComboBox(), "GenField4PasswordStrengthPolicy"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField4PasswordGenerator() { var __ctrl = this.__SkinAndID(this.GenField4PasswordGenerator = new RadComboBox(), "GenField4PasswordGenerator"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control533() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlSelectField4Settings() { var __ctrl = this.__SkinAndID(this.SelectField4Settings = new HtmlGenericControl("div"), "SelectField4Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Dropdown options ")); __parser.AddParsedSubObject(this.__BuildControlSelectField4Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlSelectField4Values() { return this.__SkinAndID(this.SelectField4Values = new TextBox(), "SelectField4Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control536() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlRadioField4Settings() { var __ctrl = this.__SkinAndID(this.RadioField4Settings = new HtmlGenericControl("div"), "RadioField4Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Radio options ")); __parser.AddParsedSubObject(this.__BuildControlRadioField4Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlRadioField4Values() { return this.__SkinAndID(this.RadioField4Values = new TextBox(), "RadioField4Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control539() { return new LiteralControl("</td></tr>\r\n<tr><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField5CheckBox() { return this.__SkinAndID(this.GenericField5CheckBox = new CheckBox(), "GenericField5CheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control540() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private Label __BuildControlGenericField5Label() { var __ctrl = this.__SkinAndID(this.GenericField5Label = new Label(), "GenericField5Label"); __ctrl.Text = "Custom Field 5"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control541() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private TextBox __BuildControlGenericField5Textbox() { return this.__SkinAndID(this.GenericField5Textbox = new TextBox(), "GenericField5Textbox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control542() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField5RequiredCheckBox() { return this.__SkinAndID(this.GenericField5RequiredCheckBox = new CheckBox(), "GenericField5RequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control543() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField5EncryptCheckBox() { return this.__SkinAndID(this.GenericField5EncryptCheckBox = new CheckBox(), "GenericField5EncryptCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control544() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField5HideColumnCheckBox() { return this.__SkinAndID(this.GenericField5HideColumnCheckBox = new CheckBox(), "GenericField5HideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control545() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField5FieldType() { var __ctrl = this.__SkinAndID(this.GenField5FieldType = new RadComboBox(), "GenField5FieldType"); __ctrl.Items.Add("Text"); __ctrl.Items.Add("Password"); __ctrl.Items.Add("Dropdown"); __ctrl.Items.Add("Radio"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control554() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlPasswordField5Settings() { var __ctrl = this.__SkinAndID(this.PasswordField5Settings = new HtmlGenericControl("div"), "PasswordField5Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Strength policy ")); __parser.AddParsedSubObject(this.__BuildControlGenField5PasswordStrengthPolicy()); __parser.AddParsedSubObject(new LiteralControl(" Generator ")); __parser.AddParsedSubObject(this.__BuildControlGenField5PasswordGenerator()); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField5PasswordStrengthPolicy() { var __ctrl = this.__SkinAndID(this.GenField5PasswordStrengthPolicy = new RadComboBox(), "GenField5PasswordStrengthPolicy"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField5PasswordGenerator() { var __ctrl = this.__SkinAndID(this.GenField5PasswordGenerator = new RadComboBox(), "GenField5PasswordGenerator"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control564() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlSelectField5Settings() { var __ctrl = this.__SkinAndID(this.SelectField5Settings = new HtmlGenericControl("div"), "SelectField5Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Dropdown options ")); __parser.AddParsedSubObject(this.__BuildControlSelectField5Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlSelectField5Values() { return this.__SkinAndID(this.SelectField5Values = new TextBox(), "SelectField5Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control567() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlRadioField5Settings() { var __ctrl = this.__SkinAndID(this.RadioField5Settings = new HtmlGenericControl("div"), "RadioField5Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Radio options ")); __parser.AddParsedSubObject(this.__BuildControlRadioField5Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlRadioField5Values() { return this.__SkinAndID(this.RadioField5Values = new TextBox(), "RadioField5Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control570() { return new LiteralControl("</td></tr>\r\n<tr><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField6CheckBox() { return this.__SkinAndID(this.GenericField6CheckBox = new CheckBox(), "GenericField6CheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control571() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private Label __BuildControlGenericField6Label() { var __ctrl = this.__SkinAndID(this.GenericField6Label = new Label(), "GenericField6Label"); __ctrl.Text = "Custom Field 6"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control572() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private TextBox __BuildControlGenericField6Textbox() { return this.__SkinAndID(this.GenericField6Textbox = new TextBox(), "GenericField6Textbox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control573() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField6RequiredCheckBox() { return this.__SkinAndID(this.GenericField6RequiredCheckBox = new CheckBox(), "GenericField6RequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control574() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField6EncryptCheckBox() { return this.__SkinAndID(this.GenericField6EncryptCheckBox = new CheckBox(), "GenericField6EncryptCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control575() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField6HideColumnCheckBox() { return this.__SkinAndID(this.GenericField6HideColumnCheckBox = new CheckBox(), "GenericField6HideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control576() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField6FieldType() { var __ctrl = this.__SkinAndID(this.GenField6FieldType = new RadComboBox(), "GenField6FieldType"); __ctrl.Items.Add("Text"); __ctrl.Items.Add("Password"); __ctrl.Items.Add("Dropdown"); __ctrl.Items.Add("Radio"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control585() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlPasswordField6Settings() { var __ctrl = this.__SkinAndID(this.PasswordField6Settings = new HtmlGenericControl("div"), "PasswordField6Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Strength policy ")); __parser.AddParsedSubObject(this.__BuildControlGenField6PasswordStrengthPolicy()); __parser.AddParsedSubObject(new LiteralControl(" Generator ")); __parser.AddParsedSubObject(this.__BuildControlGenField6PasswordGenerator()); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField6PasswordStrengthPolicy() { var __ctrl = this.__SkinAndID(this.GenField6PasswordStrengthPolicy = new RadComboBox(), "GenField6PasswordStrengthPolicy"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField6PasswordGenerator() { var __ctrl = this.__SkinAndID(this.GenField6PasswordGenerator = new RadComboBox(), "GenField6PasswordGenerator"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control595() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlSelectField6Settings() { var __ctrl = this.__SkinAndID(this.SelectField6Settings = new HtmlGenericControl("div"), "SelectField6Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Dropdown options ")); __parser.AddParsedSubObject(this.__BuildControlSelectField6Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlSelectField6Values() { return this.__SkinAndID(this.SelectField6Values = new TextBox(), "SelectField6Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control598() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlRadioField6Settings() { var __ctrl = this.__SkinAndID(this.RadioField6Settings = new HtmlGenericControl("div"), "RadioField6Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Radio options ")); __parser.AddParsedSubObject(this.__BuildControlRadioField6Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlRadioField6Values() { return this.__SkinAndID(this.RadioField6Values = new TextBox(), "RadioField6Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control601() { return new LiteralControl("</td></tr>\r\n<tr><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField7CheckBox() { return this.__SkinAndID(this.GenericField7CheckBox = new CheckBox(), "GenericField7CheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control602() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private Label __BuildControlGenericField7Label() { var __ctrl = this.__SkinAndID(this.GenericField7Label = new Label(), "GenericField7Label"); __ctrl.Text = "Custom Field 7"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control603() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private TextBox __BuildControlGenericField7Textbox() { return this.__SkinAndID(this.GenericField7Textbox = new TextBox(), "GenericField7Textbox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control604() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField7RequiredCheckBox() { return this.__SkinAndID(this.GenericField7RequiredCheckBox = new CheckBox(), "GenericField7RequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control605() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField7EncryptCheckBox() { return this.__SkinAndID(this.GenericField7EncryptCheckBox = new CheckBox(), "GenericField7EncryptCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control606() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField7HideColumnCheckBox() { return this.__SkinAndID(this.GenericField7HideColumnCheckBox = new CheckBox(), "GenericField7HideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control607() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField7FieldType() { var __ctrl = this.__SkinAndID(this.GenField7FieldType = new RadComboBox(), "GenField7FieldType"); __ctrl.Items.Add("Text"); __ctrl.Items.Add("Password"); __ctrl.Items.Add("Dropdown"); __ctrl.Items.Add("Radio"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control616() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlPasswordField7Settings() { var __ctrl = this.__SkinAndID(this.PasswordField7Settings = new HtmlGenericControl("div"), "PasswordField7Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Strength policy ")); __parser.AddParsedSubObject(this.__BuildControlGenField7PasswordStrengthPolicy()); __parser.AddParsedSubObject(new LiteralControl(" Generator ")); __parser.AddParsedSubObject(this.__BuildControlGenField7PasswordGenerator()); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField7PasswordStrengthPolicy() { var __ctrl = this.__SkinAndID(this.GenField7PasswordStrengthPolicy = new RadComboBox(), "GenField7PasswordStrengthPolicy"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField7PasswordGenerator() { var __ctrl = this.__SkinAndID(this.GenField7PasswordGenerator = new RadComboBox(), "GenField7PasswordGenerator"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control626() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlSelectField7Settings() { var __ctrl = this.__SkinAndID(this.SelectField7Settings = new HtmlGenericControl("div"), "SelectField7Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Dropdown options ")); __parser.AddParsedSubObject(this.__BuildControlSelectField7Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlSelectField7Values() { return this.__SkinAndID(this.SelectField7Values = new TextBox(), "SelectField7Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control629() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlRadioField7Settings() { var __ctrl = this.__SkinAndID(this.RadioField7Settings = new HtmlGenericControl("div"), "RadioField7Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Radio options ")); __parser.AddParsedSubObject(this.__BuildControlRadioField7Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlRadioField7Values() { return this.__SkinAndID(this.RadioField7Values = new TextBox(), "RadioField7Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control632() { return new LiteralControl("</td></tr>\r\n<tr><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField8CheckBox() { return this.__SkinAndID(this.GenericField8CheckBox = new CheckBox(), "GenericField8CheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control633() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private Label __BuildControlGenericField8Label() { var __ctrl = this.__SkinAndID(this.GenericField8Label = new Label(), "GenericField8Label"); __ctrl.Text = "Custom Field 8"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control634() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private TextBox __BuildControlGenericField8Textbox() { return this.__SkinAndID(this.GenericField8Textbox = new TextBox(), "GenericField8Textbox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control635() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField8RequiredCheckBox() { return this.__SkinAndID(this.GenericField8RequiredCheckBox = new CheckBox(), "GenericField8RequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control636() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField8EncryptCheckBox() { return this.__SkinAndID(this.GenericField8EncryptCheckBox = new CheckBox(), "GenericField8EncryptCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control637() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField8HideColumnCheckBox() { return this.__SkinAndID(this.GenericField8HideColumnCheckBox = new CheckBox(), "GenericField8HideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control638() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField8FieldType() { var __ctrl = this.__SkinAndID(this.GenField8FieldType = new RadComboBox(), "GenField8FieldType"); __ctrl.Items.Add("Text"); __ctrl.Items.Add("Password"); __ctrl.Items.Add("Dropdown"); __ctrl.Items.Add("Radio"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control647() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlPasswordField8Settings() { var __ctrl = this.__SkinAndID(this.PasswordField8Settings = new HtmlGenericControl("div"), "PasswordField8Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Strength policy ")); __parser.AddParsedSubObject(this.__BuildControlGenField8PasswordStrengthPolicy()); __parser.AddParsedSubObject(new LiteralControl(" Generator ")); __parser.AddParsedSubObject(this.__BuildControlGenField8PasswordGenerator()); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField8PasswordStrengthPolicy() { var __ctrl = this.__SkinAndID(this.GenField8PasswordStrengthPolicy = new RadComboBox(), "GenField8PasswordStrengthPolicy"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField8PasswordGenerator() { var __ctrl = this.__SkinAndID(this.GenField8PasswordGenerator = new RadComboBox(), "GenField8PasswordGenerator"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control657() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlSelectField8Settings() { var __ctrl = this.__SkinAndID(this.SelectField8Settings = new HtmlGenericControl("div"), "SelectField8Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Dropdown options ")); __parser.AddParsedSubObject(this.__BuildControlSelectField8Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlSelectField8Values() { return this.__SkinAndID(this.SelectField8Values = new TextBox(), "SelectField8Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control660() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlRadioField8Settings() { var __ctrl = this.__SkinAndID(this.RadioField8Settings = new HtmlGenericControl("div"), "RadioField8Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Radio options ")); __parser.AddParsedSubObject(this.__BuildControlRadioField8Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlRadioField8Values() { return this.__SkinAndID(this.RadioField8Values = new TextBox(), "RadioField8Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control663() { return new LiteralControl("</td></tr>\r\n<tr><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField9CheckBox() { return this.__SkinAndID(this.GenericField9CheckBox = new CheckBox(), "GenericField9CheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control664() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private Label __BuildControlGenericField9Label() { var __ctrl = this.__SkinAndID(this.GenericField9Label = new Label(), "GenericField9Label"); __ctrl.Text = "Custom Field 9"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control665() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private TextBox __BuildControlGenericField9Textbox() { return this.__SkinAndID(this.GenericField9Textbox = new TextBox(), "GenericField9Textbox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control666() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField9RequiredCheckBox() { return this.__SkinAndID(this.GenericField9RequiredCheckBox = new CheckBox(), "GenericField9RequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control667() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField9EncryptCheckBox() { return this.__SkinAndID(this.GenericField9EncryptCheckBox = new CheckBox(), "GenericField9EncryptCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control668() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField9HideColumnCheckBox() { return this.__SkinAndID(this.GenericField9HideColumnCheckBox = new CheckBox(), "GenericField9HideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control669() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField9FieldType() { var __ctrl = this.__SkinAndID(this.GenField9FieldType = new RadComboBox(), "GenField9FieldType"); __ctrl.Items.Add("Text"); __ctrl.Items.Add("Password"); __ctrl.Items.Add("Dropdown"); __ctrl.Items.Add("Radio"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control678() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlPasswordField9Settings() { var __ctrl = this.__SkinAndID(this.PasswordField9Settings = new HtmlGenericControl("div"), "PasswordField9Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Strength policy ")); __parser.AddParsedSubObject(this.__BuildControlGenField9PasswordStrengthPolicy()); __parser.AddParsedSubObject(new LiteralControl(" Generator ")); __parser.AddParsedSubObject(this.__BuildControlGenField9PasswordGenerator()); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField9PasswordStrengthPolicy() { var __ctrl = this.__SkinAndID(this.GenField9PasswordStrengthPolicy = new RadComboBox(), "GenField9PasswordStrengthPolicy"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField9PasswordGenerator() { var __ctrl = this.__SkinAndID(this.GenField9PasswordGenerator = new RadComboBox(), "GenField9PasswordGenerator"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control688() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlSelectField9Settings() { var __ctrl = this.__SkinAndID(this.SelectField9Settings = new HtmlGenericControl("div"), "SelectField9Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Dropdown options ")); __parser.AddParsedSubObject(this.__BuildControlSelectField9Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlSelectField9Values() { return this.__SkinAndID(this.SelectField9Values = new TextBox(), "SelectField9Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control691() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlRadioField9Settings() { var __ctrl = this.__SkinAndID(this.RadioField9Settings = new HtmlGenericControl("div"), "RadioField9Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Radio options ")); __parser.AddParsedSubObject(this.__BuildControlRadioField9Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlRadioField9Values() { return this.__SkinAndID(this.RadioField9Values = new TextBox(), "RadioField9Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control694() { return new LiteralControl("</td></tr>\r\n<tr><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField10CheckBox() { return this.__SkinAndID(this.GenericField10CheckBox = new CheckBox(), "GenericField10CheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control695() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private Label __BuildControlGenericField10Label() { var __ctrl = this.__SkinAndID(this.GenericField10Label = new Label(), "GenericField10Label"); __ctrl.Text = "Custom Field 10"; return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control696() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private TextBox __BuildControlGenericField10Textbox() { return this.__SkinAndID(this.GenericField10Textbox = new TextBox(), "GenericField10Textbox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control697() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField10RequiredCheckBox() { return this.__SkinAndID(this.GenericField10RequiredCheckBox = new CheckBox(), "GenericField10RequiredCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control698() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField10EncryptCheckBox() { return this.__SkinAndID(this.GenericField10EncryptCheckBox = new CheckBox(), "GenericField10EncryptCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control699() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private CheckBox __BuildControlGenericField10HideColumnCheckBox() { return this.__SkinAndID(this.GenericField10HideColumnCheckBox = new CheckBox(), "GenericField10HideColumnCheckBox"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control700() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField10FieldType() { var __ctrl = this.__SkinAndID(this.GenField10FieldType = new RadComboBox(), "GenField10FieldType"); __ctrl.Items.Add("Text"); __ctrl.Items.Add("Password"); __ctrl.Items.Add("Dropdown"); __ctrl.Items.Add("Radio"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control709() { return new LiteralControl("</td><td>"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlPasswordField10Settings() { var __ctrl = this.__SkinAndID(this.PasswordField10Settings = new HtmlGenericControl("div"), "PasswordField10Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Strength policy ")); __parser.AddParsedSubObject(this.__BuildControlGenField10PasswordStrengthPolicy()); __parser.AddParsedSubObject(new LiteralControl(" Generator ")); __parser.AddParsedSubObject(this.__BuildControlGenField10PasswordGenerator()); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField10PasswordStrengthPolicy() { var __ctrl = this.__SkinAndID(this.GenField10PasswordStrengthPolicy = new RadComboBox(), "GenField10PasswordStrengthPolicy"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private RadComboBox __BuildControlGenField10PasswordGenerator() { var __ctrl = this.__SkinAndID(this.GenField10PasswordGenerator = new RadComboBox(), "GenField10PasswordGenerator"); __ctrl.Items.Add("Default"); return __ctrl; }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control719() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlSelectField10Settings() { var __ctrl = this.__SkinAndID(this.SelectField10Settings = new HtmlGenericControl("div"), "SelectField10Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Dropdown options ")); __parser.AddParsedSubObject(this.__BuildControlSelectField10Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlSelectField10Values() { return this.__SkinAndID(this.SelectField10Values = new TextBox(), "SelectField10Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control722() { return new LiteralControl("\r\n"); }
+		[DebuggerNonUserCode()] private HtmlGenericControl __BuildControlRadioField10Settings() { var __ctrl = this.__SkinAndID(this.RadioField10Settings = new HtmlGenericControl("div"), "RadioField10Settings"); IParserAccessor __parser = __ctrl; __parser.AddParsedSubObject(new LiteralControl("Radio options ")); __parser.AddParsedSubObject(this.__BuildControlRadioField10Values()); return __ctrl; }
+		[DebuggerNonUserCode()] private TextBox __BuildControlRadioField10Values() { return this.__SkinAndID(this.RadioField10Values = new TextBox(), "RadioField10Values"); }
+		[DebuggerNonUserCode()] private LiteralControl __BuildControl__control725() { return new LiteralControl("</td></tr>\r\n</table>\r\n"); }
+
+		/// <summary>
+		/// The page's own virtual path, from which its relative and "~/" URLs are resolved.
+		/// </summary>
+		[DebuggerNonUserCode()]
+		public passwords_shared_addpasswordlist_aspx()
+		{
+			this.AppRelativeVirtualPath = "~/passwords/shared/addpasswordlist.aspx";
+		}
+
+		/// <summary>
+		/// Builds the page around the tab: a plain HTML page whose one server form holds the view.
+		/// </summary>
+		[DebuggerNonUserCode()]
+		protected override void FrameworkInitialize()
+		{
+			base.FrameworkInitialize();
+			IParserAccessor __parser = this;
+			__parser.AddParsedSubObject(new LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head><title>Password lists - Add a new Password List</title></head>\r\n<body>\r\n"));
+			HtmlForm __form = new HtmlForm();
+			__form.ID = "form1";
+			((IParserAccessor)__form).AddParsedSubObject(this.__BuildControlCustomizeFieldsPage());
+			__parser.AddParsedSubObject(__form);
+			__parser.AddParsedSubObject(new LiteralControl("\r\n</body>\r\n</html>\r\n"));
+		}
+
+		private static readonly System.Reflection.MethodInfo __PageInspector_SetTraceData_Method = __PageInspector_LoadHelper("SetTraceData");
+
+		/// <summary>
+		/// Finds a method of the Page Inspector's tracing helper, a development assembly that is
+		/// loaded only where it is installed; elsewhere there is none and tracing does nothing.
+		/// </summary>
+		[DebuggerNonUserCode()]
+		private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string name)
+		{
+			System.Type helper = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Runtime", false);
+			return helper == null ? null : helper.GetMethod(name);
+		}
+
+		[DebuggerNonUserCode()]
+		private void __PageInspector_SetTraceData(object[] parameters)
+		{
+			if (__PageInspector_SetTraceData_Method != null)
+			{
+				__PageInspector_SetTraceData_Method.Invoke(null, parameters);
+			}
+		}
+
+		/// <summary>
+		/// Applies the stylesheet skin, then sets the ID, in the order the builders above follow.
+		/// </summary>
+		[DebuggerNonUserCode()]
+		private T __SkinAndID<T>(T __ctrl, string id) where T : Control
+		{
+			__ctrl.ApplyStyleSheetSkin(this);
+			__ctrl.ID = id;
 			return __ctrl;
 		}
 	}
