@@ -77,7 +77,7 @@ public class PageTests : IClassFixture<Site>
     }
 
     private static string Tag(string html, string id) =>
-        Regex.Match(html, $"<(input|select)[^>]*id=\"CustomizeFieldsPage_{id}\"[^>]*>(.*?</select>)?", RegexOptions.Singleline).Value;
+        Regex.Match(html, $"<input[^>]*id=\"CustomizeFieldsPage_{id}\"[^>]*>|<select[^>]*id=\"CustomizeFieldsPage_{id}\".*?</select>", RegexOptions.Singleline).Value;
 
     [Fact]
     public async Task OpenThePage()
